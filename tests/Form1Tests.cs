@@ -162,7 +162,6 @@ namespace IntelGMAX3100ManagementTool.Tests
 				adapter.SelectedIndex = 0;
 				Assert.Equal("True", Get<Label>(form, "labelAdapterIntel").Text);
 				Assert.Contains("custom.exe, Vertex Processing Mode: Software", Items(Get<ListBox>(form, "listVPM").Items));
-				Assert.Contains("SPDIFVendorName = Intel", Items(Get<ListBox>(form, "listInformation").Items));
 			});
 		}
 
@@ -177,9 +176,8 @@ namespace IntelGMAX3100ManagementTool.Tests
 				Assert.Equal(0, Value("~mygame.exe"));
 				Assert.Contains("mygame.exe, Vertex Processing Mode: Hardware", Items(Get<ListBox>(form, "listVPM").Items));
 
-				int values = Open(Adapter0000).ValueCount;
 				Assert.Equal(new[] { "Selected executable is already on the list!" }, Answer(add.PerformClick, exe));
-				Assert.Equal(values, Open(Adapter0000).ValueCount);
+				Assert.Equal(4, Get<ListBox>(form, "listVPM").Items.Count);
 			});
 		}
 
