@@ -254,8 +254,10 @@ namespace IntelGMAX3100ManagementTool
 				}
 
 				loc = Registry.LocalMachine;
-				regKey = loc.OpenSubKey(textDisplayPath.Text + "\\" + comboCurrentAdapter.Text, true);
-				regKey.SetValue(getVPSymbol(comboCurrentAdapter.Text) + exeName, 0, RegistryValueKind.DWord);
+				using (RegistryKey adapterKey = loc.OpenSubKey(textDisplayPath.Text + "\\" + comboCurrentAdapter.Text, true))
+				{
+					adapterKey.SetValue(getVPSymbol(comboCurrentAdapter.Text) + exeName, 0, RegistryValueKind.DWord);
+				}
 				return 1;
 			}
 			catch (Exception)
@@ -318,7 +320,7 @@ namespace IntelGMAX3100ManagementTool
 		}
 
 		/// <summary>
-		/// Flips 0 (Hardware) and 1 (Software). Any other value is left unchanged.
+		/// Flips 0 (Hardware) and 1 (Software). Any other value, or none, is left unchanged.
 		/// </summary>
 		private void button3_Click(object sender, EventArgs e)
 		{
@@ -334,7 +336,7 @@ namespace IntelGMAX3100ManagementTool
 			exe = getVPSymbol(comboCurrentAdapter.Text) + exe;
 			loc = Registry.LocalMachine;
 			regKey = loc.OpenSubKey(textDisplayPath.Text + "\\" + comboCurrentAdapter.Text, true);
-			int vpm = int.Parse(regKey.GetValue(exe).ToString());
+			int vpm = int.Parse(regKey.GetValue(exe, -1).ToString());
 			switch(vpm)
 			{
 				case (0):
@@ -365,6 +367,11 @@ namespace IntelGMAX3100ManagementTool
 			exe = getVPSymbol(comboCurrentAdapter.Text) + exe;
 			loc = Registry.LocalMachine;
 			regKey = loc.OpenSubKey(textDisplayPath.Text + "\\" + comboCurrentAdapter.Text, true);
+			// The notice line of a non-Intel adapter names no value, so there is nothing to delete.
+			if (regKey.GetValue(exe) == null)
+			{
+				return;
+			}
 			// Passing true makes DeleteValue throw if the value is absent.
 			regKey.DeleteValue(exe, true);
 			getAdapterInfo(comboCurrentAdapter.Text);
@@ -590,14 +597,17 @@ namespace IntelGMAX3100ManagementTool
 				subKeys = regKey.GetSubKeyNames();
 				for (int i = 0; i < subKeys.Length; i++)
 				{
-					// A subkey with no Class value throws. That ends the whole search with false.
-					if (regKey.OpenSubKey(subKeys[i], false).GetValue("Class").ToString() == "Display")
+					// A subkey with no Class value is passed over.
+					using (RegistryKey classKey = regKey.OpenSubKey(subKeys[i], false))
 					{
-						// Each separator in the stored text is written as two backslash
-						// characters.
-						textDisplayPath.Text = "SYSTEM\\\\ControlSet00" + controlsetNum + "\\\\Control\\\\Class\\\\" +
-							(regKey.OpenSubKey(subKeys[i], false).Name.Substring(54));
-						return true;
+						if (classKey.GetValue("Class")?.ToString() == "Display")
+						{
+							// Each separator in the stored text is written as two backslash
+							// characters.
+							textDisplayPath.Text = "SYSTEM\\\\ControlSet00" + controlsetNum + "\\\\Control\\\\Class\\\\" +
+								(classKey.Name.Substring(54));
+							return true;
+						}
 					}
 				}
 				textDisplayPath.Text = "";

@@ -107,19 +107,36 @@ namespace IntelGMAX3100ManagementTool.Tests
 		public void Find_AfterAFailedDetection_FindsThePathOnceTheRegistryHoldsOne()
 		{
 			SetDisplayClass("Not Display");
-			Show(form =>
+			// Class keys with no Class value. Mono lists subkeys in the file system's order, so a range of names puts some
+			// before the display class.
+			string[] keyless = Enumerable.Range(0x50, 0x18).Select(n => @"SYSTEM\ControlSet001\Control\Class\{4d36e9" + n.ToString("x2") + "-e325-11ce-bfc1-08002be10318}").ToArray();
+			foreach (string key in keyless)
 			{
-				Button find = Get<Button>(form, "buttonFind");
-				Assert.Equal(new[] { "Failed to automatically detect display adapter path!" }, loadMessages);
-				Assert.Equal(new[] { "Couldn't locate display adapters automatically! Please try manual editing." }, Answer(find.PerformClick));
-				Assert.False(Get<ComboBox>(form, "comboCurrentAdapter").Enabled);
+				Registry.LocalMachine.CreateSubKey(key).Close();
+			}
+			try
+			{
+				Show(form =>
+				{
+					Button find = Get<Button>(form, "buttonFind");
+					Assert.Equal(new[] { "Failed to automatically detect display adapter path!" }, loadMessages);
+					Assert.Equal(new[] { "Couldn't locate display adapters automatically! Please try manual editing." }, Answer(find.PerformClick));
+					Assert.False(Get<ComboBox>(form, "comboCurrentAdapter").Enabled);
 
-				SetDisplayClass("Display");
-				Assert.Empty(Answer(find.PerformClick));
-				Assert.Equal(DisplayPathAsFound, Get<TextBox>(form, "textDisplayPath").Text);
-				Assert.True(Get<ComboBox>(form, "comboCurrentAdapter").Enabled);
-				Assert.False(find.Enabled);
-			});
+					SetDisplayClass("Display");
+					Assert.Empty(Answer(find.PerformClick));
+					Assert.Equal(DisplayPathAsFound, Get<TextBox>(form, "textDisplayPath").Text);
+					Assert.True(Get<ComboBox>(form, "comboCurrentAdapter").Enabled);
+					Assert.False(find.Enabled);
+				});
+			}
+			finally
+			{
+				foreach (string key in keyless)
+				{
+					Registry.LocalMachine.DeleteSubKey(key);
+				}
+			}
 		}
 
 		[Fact]
@@ -216,6 +233,10 @@ namespace IntelGMAX3100ManagementTool.Tests
 				list.SelectedIndex = list.FindString("odd.exe");
 				Assert.Equal(new[] { "Can't change vertex processing mode if it is unknown!" }, Answer(change.PerformClick));
 				Assert.Equal(2, Value("~odd.exe"));
+
+				Get<ComboBox>(form, "comboCurrentAdapter").SelectedIndex = 1;
+				list.SelectedIndex = 0;
+				Assert.Equal(new[] { "Can't change vertex processing mode if it is unknown!" }, Answer(change.PerformClick));
 			});
 		}
 
@@ -234,6 +255,11 @@ namespace IntelGMAX3100ManagementTool.Tests
 				Assert.Null(Value("~custom.exe"));
 				Assert.Equal(new[] { "3DMark03.exe, Vertex Processing Mode: Hardware", "odd.exe, Vertex Processing Mode: Unkown" },
 					Items(list.Items).OrderBy(item => item, StringComparer.Ordinal));
+
+				Get<ComboBox>(form, "comboCurrentAdapter").SelectedIndex = 1;
+				list.SelectedIndex = 0;
+				Assert.Empty(Answer(remove.PerformClick));
+				Assert.Equal(new[] { "This feature is only available for Intel GPUs!" }, Items(list.Items));
 			});
 		}
 
