@@ -109,7 +109,7 @@ namespace IntelGMAX3100ManagementTool.Tests
 			SetDisplayClass("Not Display");
 			// Class keys with no Class value. Mono lists subkeys in the file system's order, so a range of names puts some
 			// before the display class.
-			string[] keyless = Enumerable.Range(0x50, 0x18).Select(n => @"SYSTEM\ControlSet001\Control\Class\{4d36e9" + n.ToString("x2") + "-e325-11ce-bfc1-08002be10318}").ToArray();
+			string[] keyless = Enumerable.Range(0x50, 0x18).Select(n => DisplayClass.Replace("4d36e968", "4d36e9" + n.ToString("x2"))).ToArray();
 			foreach (string key in keyless)
 			{
 				Registry.LocalMachine.CreateSubKey(key).Close();
