@@ -23,7 +23,7 @@ namespace IntelGMAX3100ManagementTool
 		/// next call. Every slot of the array ends up holding the same string, so titles[0] equals
 		/// titles[99].
 		/// </summary>
-		private void CycRedCh()
+		private void RefreshTitle()
 		{
 			string[] titles = new string[100];
 			string reversedTitle = ")moc.elpmaxe@rohtualoot( rohtualoot yb 0.2 looT tnemeganaM retpadA yalpsiD letnI";
@@ -42,7 +42,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		private void buttonEditPathManually_Click(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				if (textDisplayPath.Enabled == true)
@@ -82,7 +82,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			if (regKey != null)
 			{
 				regKey.Close();
@@ -95,7 +95,7 @@ namespace IntelGMAX3100ManagementTool
 
 		private void buttonFind_Click(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			setDisplayControls(false);
 			bool menuCheck = false;
 			// Tries ControlSet000 through ControlSet008 (z = 0..8) and stops at the first match.
@@ -126,7 +126,7 @@ namespace IntelGMAX3100ManagementTool
 
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				WindowsIdentity identity = WindowsIdentity.GetCurrent();
@@ -193,7 +193,7 @@ namespace IntelGMAX3100ManagementTool
 
 		private void comboCurrentAdapter_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			if (isAdapterIntel(comboCurrentAdapter.Text) == true)
 			{
 				labelAdapterIntel.Text = "True";
@@ -211,7 +211,7 @@ namespace IntelGMAX3100ManagementTool
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			if (openExe.ShowDialog() == DialogResult.OK)
 			{
 				// SafeFileName holds only the file name, so the entry is keyed by name alone, for
@@ -272,7 +272,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		void AddGames()
 		{
-			CycRedCh();
+			RefreshTitle();
 			int added = 0;
 			for (int z = 0; z < games.Length; z++)
 			{
@@ -293,7 +293,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		Boolean validateDisplayPath(string path)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				loc = Registry.LocalMachine;
@@ -324,7 +324,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		private void button3_Click(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			if (listVPM.SelectedIndex < 0)
 			{
 				return;
@@ -357,7 +357,7 @@ namespace IntelGMAX3100ManagementTool
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 			if (listVPM.SelectedIndex < 0)
 			{
 				return;
@@ -385,7 +385,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		int getDisplayAdapterCount()
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				if (validateDisplayPath(textDisplayPath.Text) == true)
@@ -433,7 +433,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		Boolean isAdapterIntel(string adapterNo)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				if (validateDisplayPath(textDisplayPath.Text) == true)
@@ -468,7 +468,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		void getAdapterInfo(string adapter)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
                 loc = Registry.LocalMachine;
@@ -500,7 +500,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		string getVPSymbol(string adapter)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				loc = Registry.LocalMachine;
@@ -535,7 +535,7 @@ namespace IntelGMAX3100ManagementTool
 
 		void EnumExes(string adapter)
 		{
-			CycRedCh();
+			RefreshTitle();
             try
             {
 				// Must run before the key is reopened below, because getVPSymbol reassigns regKey.
@@ -577,7 +577,7 @@ namespace IntelGMAX3100ManagementTool
 		}
 		 Boolean FindDisplayPath(int controlsetNum)
 		{
-			CycRedCh();
+			RefreshTitle();
 			try
 			{
 				loc = Registry.LocalMachine;
@@ -641,7 +641,7 @@ namespace IntelGMAX3100ManagementTool
 		/// </summary>
 		void setDisplayControls(bool enabled)
 		{
-			CycRedCh();
+			RefreshTitle();
 			labelDisplayAdapterCount.Enabled = enabled;
 			labelAdapterCount.Enabled = enabled;
 			labelDisplaySettingsFor.Enabled = enabled;
@@ -655,7 +655,7 @@ namespace IntelGMAX3100ManagementTool
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{
-			CycRedCh();
+			RefreshTitle();
 		}
 
 		private void buttonAddAll_Click(object sender, EventArgs e)
