@@ -235,7 +235,7 @@ namespace IntelGMAX3100ManagementTool
 			this.buttonChangeVPM.TabIndex = 3;
 			this.buttonChangeVPM.Text = "Change Vertex Processing Mode";
 			this.buttonChangeVPM.UseVisualStyleBackColor = true;
-			this.buttonChangeVPM.Click += new System.EventHandler(this.button3_Click);
+			this.buttonChangeVPM.Click += new System.EventHandler(this.buttonChangeVPM_Click);
 			// 
 			// buttonAdd
 			// 
@@ -245,7 +245,7 @@ namespace IntelGMAX3100ManagementTool
 			this.buttonAdd.TabIndex = 2;
 			this.buttonAdd.Text = "Add Executable";
 			this.buttonAdd.UseVisualStyleBackColor = true;
-			this.buttonAdd.Click += new System.EventHandler(this.button2_Click);
+			this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
 			// 
 			// buttonRemove
 			// 
@@ -255,7 +255,7 @@ namespace IntelGMAX3100ManagementTool
 			this.buttonRemove.TabIndex = 1;
 			this.buttonRemove.Text = "Remove Selected";
 			this.buttonRemove.UseVisualStyleBackColor = true;
-			this.buttonRemove.Click += new System.EventHandler(this.button1_Click);
+			this.buttonRemove.Click += new System.EventHandler(this.buttonRemove_Click);
 			// 
 			// listVPM
 			// 

@@ -209,7 +209,7 @@ namespace IntelGMAX3100ManagementTool
 			getAdapterInfo(comboCurrentAdapter.Text);
 		}
 
-		private void button2_Click(object sender, EventArgs e)
+		private void buttonAdd_Click(object sender, EventArgs e)
 		{
 			RefreshTitle();
 			if (openExe.ShowDialog() == DialogResult.OK)
@@ -322,7 +322,7 @@ namespace IntelGMAX3100ManagementTool
 		/// <summary>
 		/// Flips 0 (Hardware) and 1 (Software). Any other value, or none, is left unchanged.
 		/// </summary>
-		private void button3_Click(object sender, EventArgs e)
+		private void buttonChangeVPM_Click(object sender, EventArgs e)
 		{
 			RefreshTitle();
 			if (listVPM.SelectedIndex < 0)
@@ -355,7 +355,7 @@ namespace IntelGMAX3100ManagementTool
 			}
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void buttonRemove_Click(object sender, EventArgs e)
 		{
 			RefreshTitle();
 			if (listVPM.SelectedIndex < 0)
