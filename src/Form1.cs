@@ -97,14 +97,14 @@ namespace IntelGMAX3100ManagementTool
 		{
 			RefreshTitle();
 			setDisplayControls(false);
-			bool menuCheck = false;
+			bool pathFound = false;
 			// Tries ControlSet000 through ControlSet008 (z = 0..8) and stops at the first match.
 			// FindDisplayPath fills textDisplayPath as a side effect.
 			for (int z = 0; z < 9; z++)
 			{
 				if (FindDisplayPath(z) == true)
 				{
-					menuCheck = true;
+					pathFound = true;
 					break;
 				}
 				else
@@ -112,7 +112,7 @@ namespace IntelGMAX3100ManagementTool
 					continue;
 				}
 			}
-			if (menuCheck == true)
+			if (pathFound == true)
 			{
 				setDisplayControls(true);
 				buttonFind.Enabled = false;
@@ -140,12 +140,12 @@ namespace IntelGMAX3100ManagementTool
 					return;
 				}
 
-				bool menuCheck = false;
+				bool pathFound = false;
 				for (int z = 0; z < 9; z++)
 				{
 					if (FindDisplayPath(z) == true)
 					{
-						menuCheck = true;
+						pathFound = true;
 						break;
 					}
 					else
@@ -153,7 +153,7 @@ namespace IntelGMAX3100ManagementTool
 						continue;
 					}
 				}
-				if (menuCheck == false)
+				if (pathFound == false)
 				{
 					MessageBox.Show("Failed to automatically detect display adapter path!");
 					return;
