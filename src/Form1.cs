@@ -419,9 +419,9 @@ namespace IntelGMAX3100ManagementTool
 					return (-1);
 				}
 			}
-			catch (Exception b)
+			catch (Exception ex)
 			{
-				MessageBox.Show("There was an exception while enumerating your video cards! Cool!\n\n" + b.Message);
+				MessageBox.Show("There was an exception while enumerating your video cards! Cool!\n\n" + ex.Message);
 				return (-1);
 			}
 		}
@@ -613,9 +613,9 @@ namespace IntelGMAX3100ManagementTool
 				textDisplayPath.Text = "";
 				return false;
 			}
-			catch (Exception b)
+			catch (Exception ex)
 			{
-				MessageBox.Show("There was an exception while trying to find your display path!\n\n" + b.Message);
+				MessageBox.Show("There was an exception while trying to find your display path!\n\n" + ex.Message);
 				return false;
 			}
 		}
